@@ -1,0 +1,11 @@
+namespace com.solletra.project.module.bases
+{
+    public class DevcenterFundInfo
+    {
+        public int? DevcenterFundID { get; set; }
+    }
+
+    public class DevcenterFundFuzzyInfo : DevcenterFundInfo
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace com.solletra.project.module.bases
+{
+    public class ECommerceUnitFundsSupportInfo
+    {
+        public int? ECommerceUnitFundsSupportID { get; set; }
+    }
+
+    public class ECommerceUnitFundsSupportFuzzyInfo : ECommerceUnitFundsSupportInfo
+    {
+    }
+}

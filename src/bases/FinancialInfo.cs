@@ -1,0 +1,11 @@
+namespace com.solletra.project.module.bases
+{
+    public class FinancialInfo
+    {
+        public int? FinancialID { get; set; }
+    }
+
+    public class FinancialFuzzyInfo : FinancialInfo
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace com.solletra.project.module.bases
+{
+    public class MessageInfo
+    {
+        public int? MessageID { get; set; }
+    }
+
+    public class MessageFuzzyInfo : MessageInfo
+    {
+    }
+}

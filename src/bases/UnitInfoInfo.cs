@@ -1,0 +1,15 @@
+namespace com.solletra.project.module.bases
+{
+    public class UnitInfoInfo
+    {
+        public int? UnitInfoID { get; set; }
+        public string UnitName { get; set; }
+        public string UnitState { get; set; }
+        public string IsRecomm { get; set; }
+        public int? UnitRecomUnitID { get; set; }
+    }
+
+    public class UnitInfoFuzzyInfo : UnitInfoInfo
+    {
+    }
+}

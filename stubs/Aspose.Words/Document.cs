@@ -1,0 +1,1 @@
+namespace Aspose.Words { public class Document {} }
