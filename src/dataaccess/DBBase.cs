@@ -104,21 +104,22 @@ namespace com.solletra.project.module.dataaccess
         {
             List<SqlParameter> ps = new List<SqlParameter>();
             string sql = "SELECT * FROM [" + TableName + "]" + Where(info, false, ps);
-            return Read(Page(sql, orderBy ?? Key.Name, isDesc, pageIndex, pageSize, ps), ps);
+            return Read(DBHelper.Page(sql, orderBy ?? Key.Name, isDesc, pageIndex, pageSize, ps), ps);
         }
 
         public int GetCount(TInfo info, string userRole)
         {
             List<SqlParameter> ps = new List<SqlParameter>();
-            return Count("SELECT * FROM [" + TableName + "]" + Where(info, false, ps), ps);
+            return DBHelper.Count("SELECT * FROM [" + TableName + "]" + Where(info, false, ps), ps);
         }
 
         /// <summary>
-        /// WHERE clause for the members that are set: equality, or LIKE on text members when fuzzy.
+        /// WHERE clause for the members that are set (equality, or LIKE on text members when
+        /// fuzzy) and the extra terms given.
         /// </summary>
-        protected static string Where(object info, bool fuzzy, List<SqlParameter> ps)
+        protected static string Where(object info, bool fuzzy, List<SqlParameter> ps, params string[] extra)
         {
-            List<string> terms = new List<string>();
+            List<string> terms = new List<string>(extra);
             if (info != null)
                 foreach (PropertyInfo p in Members)
                 {
@@ -129,27 +130,6 @@ namespace com.solletra.project.module.dataaccess
                     ps.Add(new SqlParameter("@" + p.Name, like ? "%" + value + "%" : value));
                 }
             return terms.Count == 0 ? "" : " WHERE " + string.Join(" AND ", terms.ToArray());
-        }
-
-        /// <summary>
-        /// Orders a query and keeps one page of it: page 1 is the first page, page size 0 keeps
-        /// every row.
-        /// </summary>
-        public static string Page(string sql, string orderBy, bool isDesc, int pageIndex, int pageSize, List<SqlParameter> ps)
-        {
-            sql += " ORDER BY [" + orderBy.Replace("]", "]]") + "]" + (isDesc ? " DESC" : "");
-            if (pageSize <= 0) return sql;
-            ps.Add(new SqlParameter("@PageSkip", (Math.Max(pageIndex, 1) - 1) * pageSize));
-            ps.Add(new SqlParameter("@PageTake", pageSize));
-            return sql + " OFFSET @PageSkip ROWS FETCH NEXT @PageTake ROWS ONLY";
-        }
-
-        /// <summary>
-        /// Number of rows a query returns.
-        /// </summary>
-        public static int Count(string sql, List<SqlParameter> ps)
-        {
-            return Convert.ToInt32(DBHelper.ExecuteScalar("SELECT COUNT(*) FROM (" + sql + ") AS CountedRows", ps));
         }
 
         protected static List<TInfo> Read(string sql, List<SqlParameter> ps)
@@ -181,13 +161,13 @@ namespace com.solletra.project.module.dataaccess
         {
             List<SqlParameter> ps = new List<SqlParameter>();
             string sql = "SELECT * FROM [" + TableName + "]" + Where(info, true, ps);
-            return Read(Page(sql, orderBy ?? Key.Name, isDesc, pageIndex, pageSize, ps), ps);
+            return Read(DBHelper.Page(sql, orderBy ?? Key.Name, isDesc, pageIndex, pageSize, ps), ps);
         }
 
         public int GetFuzzyCount(TFuzzy info, string userRole)
         {
             List<SqlParameter> ps = new List<SqlParameter>();
-            return Count("SELECT * FROM [" + TableName + "]" + Where(info, true, ps), ps);
+            return DBHelper.Count("SELECT * FROM [" + TableName + "]" + Where(info, true, ps), ps);
         }
     }
 }

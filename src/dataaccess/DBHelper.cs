@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
@@ -60,6 +61,47 @@ namespace com.solletra.project.module.dataaccess
                 conn.Open();
                 return cmd.ExecuteScalar();
             }
+        }
+    
+        /// <summary>
+        /// Runs a SQL text with its parameters and returns its result sets.
+        /// </summary>
+        public static DataSet ExecuteDataSet(string sqlText, List<SqlParameter> parameterList)
+        {
+            DataSet ds = new DataSet();
+            ds.Tables.Add(ExecuteDataTable(sqlText, parameterList));
+            return ds;
+        }
+
+        /// <summary>
+        /// Orders a query and keeps one page of it: page 1 is the first page, page size 0 keeps
+        /// every row.
+        /// </summary>
+        public static string Page(string sql, string orderBy, bool isDesc, int pageIndex, int pageSize, List<SqlParameter> ps)
+        {
+            sql += " ORDER BY [" + orderBy.Replace("]", "]]") + "]" + (isDesc ? " DESC" : "");
+            if (pageSize <= 0) return sql;
+            ps.Add(new SqlParameter("@PageSkip", (Math.Max(pageIndex, 1) - 1) * pageSize));
+            ps.Add(new SqlParameter("@PageTake", pageSize));
+            return sql + " OFFSET @PageSkip ROWS FETCH NEXT @PageTake ROWS ONLY";
+        }
+
+        /// <summary>
+        /// Number of rows a query returns.
+        /// </summary>
+        public static int Count(string sql, List<SqlParameter> ps)
+        {
+            return Convert.ToInt32(ExecuteScalar("SELECT COUNT(*) FROM (" + sql + ") AS CountedRows", ps));
+        }
+    
+        /// <summary>
+        /// Adds the condition column = value when the value is given (not null, not "").
+        /// </summary>
+        public static void Flag(List<string> terms, List<SqlParameter> ps, string column, object value)
+        {
+            if (value == null || value as string == "") return;
+            terms.Add("[" + column + "]=@Flag" + column);
+            ps.Add(new SqlParameter("@Flag" + column, value));
         }
     }
 }

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
 using com.solletra.project.module.bases;
 
 namespace com.solletra.project.module.dataaccess
@@ -5,5 +8,21 @@ namespace com.solletra.project.module.dataaccess
     public class DBProjectApplyBasic : DBBase<DBProjectApplyBasic, ProjectApplyBasicInfo, ProjectApplyBasicFuzzyInfo>
     {
         public DBProjectApplyBasic() : base("ProjectID") { }
+
+        /// <summary>
+        /// The print list: the applications' basic rows that the fuzzy filter matches.
+        /// </summary>
+        public DataSet SearchForPrint(ProjectApplyBasicFuzzyInfo info, int pageIndex, int pageSize, string orderBy, bool isDesc, string userRole)
+        {
+            List<SqlParameter> ps = new List<SqlParameter>();
+            string sql = "SELECT * FROM [ProjectApplyBasic]" + Where(info, true, ps);
+            return DBHelper.ExecuteDataSet(DBHelper.Page(sql, orderBy ?? Key.Name, isDesc, pageIndex, pageSize, ps), ps);
+        }
+
+        public int GetCountForPrint(ProjectApplyBasicFuzzyInfo info, string userRole)
+        {
+            List<SqlParameter> ps = new List<SqlParameter>();
+            return DBHelper.Count("SELECT * FROM [ProjectApplyBasic]" + Where(info, true, ps), ps);
+        }
     }
 }

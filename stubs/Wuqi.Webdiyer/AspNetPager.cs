@@ -1,7 +1,6 @@
 // Stand-in for Wuqi.Webdiyer's AspNetPager, written for this project (the vendor's control is on no
 // registry). Only the members Helper.InitPager and Helper.SetPagerCustom use, and a plain rendering.
 using System;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -49,7 +48,8 @@ namespace Wuqi.Webdiyer
             if (AlwaysShow || PageCount > 1) base.Render(writer);
         }
 
-        // Links carry ?page=N (UrlPaging) or a __doPostBack with the page number as argument.
+        // Links are plain ?page=N whatever UrlPaging says (this stand-in handles no postback or page-change
+        // event: the callers only set it up); the current page and ends without a target are plain spans.
         protected override void RenderContents(HtmlTextWriter w)
         {
             int count = Math.Max(1, PageCount), cur = Math.Min(CurrentPageIndex, count);
@@ -68,8 +68,7 @@ namespace Wuqi.Webdiyer
         void Link(HtmlTextWriter w, int page, string text, bool active)
         {
             if (!active) { w.Write("<span>" + text + "</span> "); return; }
-            string href = UrlPaging || Page == null ? "?page=" + page : Page.ClientScript.GetPostBackClientHyperlink(this, page.ToString());
-            w.Write("<a href=\"" + HttpUtility.HtmlAttributeEncode(href) + "\">" + text + "</a> ");
+            w.Write("<a href=\"?page=" + page + "\">" + text + "</a> ");
         }
     }
 }
