@@ -58,7 +58,7 @@ namespace com.solletra.project.module.tests
         public void SectionByProjectIdReadsAndUpdatesTheStoredRow()
         {
             ApplyManageDelegate apply = ApplyManageDelegateFactory.GetInstance();
-            int project = apply.InsertProjectApply(new ProjectApplyInfo { TeckCode = Unique("S") });
+            int project = new Random().Next(1000000, 9000000);
             Assert.Null(apply.GetProjectApplyECommerceDetails1InfoByProjectID(project));
 
             apply.UpdateProjectApplyECommerceDetails1InfoByProjectID(new ProjectApplyECommerceDetails1Info { ProjectType = "X" }, project);
