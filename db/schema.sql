@@ -88,7 +88,8 @@ CREATE TABLE [DetailsMany] (
 GO
 
 CREATE TABLE [DevcenterFund] (
-    [DevcenterFundID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [DevcenterFundID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ProID] int NULL
 )
 GO
 
@@ -197,7 +198,8 @@ CREATE TABLE [OpenTime] (
 GO
 
 CREATE TABLE [PExtension1] (
-    [PExtension1ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [PExtension1ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ProjectID] int NULL
 )
 GO
 

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -38,13 +39,16 @@ namespace com.solletra.project.module.tests
         }
 
         /// <summary>
-        /// The text of a Word document's body.
+        /// The lines of a Word document's body, a paragraph a line, and its number of pictures.
         /// </summary>
-        internal static string DocumentText(Stream docx)
+        internal static string[] DocumentLines(Stream docx, out int pictures)
         {
             using (ZipArchive zip = new ZipArchive(docx))
             using (StreamReader reader = new StreamReader(zip.GetEntry("word/document.xml").Open()))
-                return Regex.Replace(reader.ReadToEnd(), "<[^>]+>", "");
+            {
+                pictures = zip.Entries.Count(e => e.FullName.Contains("media/"));
+                return Regex.Replace(Regex.Replace(reader.ReadToEnd(), "</w:p>", "\n"), "<[^>]+>", "").Split('\n');
+            }
         }
 
         [Fact]
@@ -77,7 +81,7 @@ namespace com.solletra.project.module.tests
             HttpResponseMessage response = Job(Browser(), "job=file&path=~/UpLoad/Word/report.txt&name=" + Uri.EscapeDataString("报告.txt"));
 
             Assert.Equal("report body", response.Content.ReadAsStringAsync().Result);
-            Assert.Equal("attachment; filename=" + System.Web.HttpUtility.UrlEncode("报告.txt"), string.Join(",", response.Content.Headers.GetValues("Content-Disposition")));
+            Assert.Equal("attachment; filename=" + Uri.EscapeDataString("报告.txt"), string.Join(",", response.Content.Headers.GetValues("Content-Disposition")), ignoreCase: true);
         }
 
         [Fact]

@@ -26,4 +26,4 @@ for log in sqlserver site; do
     for i in $(seq 1 60); do grep -q listening "$work/$log.log" && break; sleep 0.5; done
 done
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow "$@"
+mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow -parallel none "$@"
