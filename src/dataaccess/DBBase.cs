@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
-using System.Text;
 
 namespace com.solletra.project.module.dataaccess
 {
@@ -45,7 +44,7 @@ namespace com.solletra.project.module.dataaccess
                 ps.Add(new SqlParameter("@" + p.Name, value));
             }
             string sql = columns.Count == 0 ? "INSERT INTO [" + TableName + "] DEFAULT VALUES"
-                : "INSERT INTO [" + TableName + "] (" + string.Join(",", columns.ToArray()) + ") VALUES (@" + string.Join(",@", ps.ConvertAll(x => x.ParameterName.Substring(1)).ToArray()) + ")";
+                : "INSERT INTO [" + TableName + "] (" + string.Join(",", columns.ToArray()) + ") VALUES (" + string.Join(",", ps.ConvertAll(x => x.ParameterName).ToArray()) + ")";
             object key = DBHelper.ExecuteScalar(sql + "; SELECT CAST(SCOPE_IDENTITY() AS int)", ps);
             return key == null || key == DBNull.Value ? 0 : Convert.ToInt32(key);
         }
