@@ -182,6 +182,13 @@ namespace com.solletra.project.module.tests
         public void StatisticCountersWorkOnRowOne()
         {
             SystemManageDelegate system = SystemManageDelegateFactory.GetInstance();
+            system.WriteOnlineNum(7);
+            system.WriteTotalNum(10);
+            system.AddStatisticInfoTotolNum(5);
+            system.AddStatisticInfoOnlineNum(-2);
+            Assert.Equal("15", system.ReadTotalNum());
+            Assert.Equal(5, system.GetStatisticInfoOnlineNum());
+
             system.DeleteStatistic(1);
             Assert.Equal("0", system.ReadTotalNum());
             Assert.Equal(0, system.GetStatisticInfoTotalNum());

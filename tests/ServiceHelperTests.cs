@@ -5,6 +5,7 @@ using System.Linq;
 using com.solletra.project.module.bases;
 using com.solletra.project.module.service;
 using com.solletra.project.module.utility;
+using System.Web.UI.WebControls;
 using Wuqi.Webdiyer;
 using Xunit;
 
@@ -109,6 +110,25 @@ namespace com.solletra.project.module.tests
             Assert.Equal("首页", pager.FirstPageText);
             Assert.Equal(ShowInputBox.Always, pager.ShowInputBox);
             Assert.Equal(" 共3页 每页10条 共25条 当前页2", pager.CustomInfoText);
+        }
+
+        [Fact]
+        public void SortButtonTogglesDirectionAndControlsShowAndHide()
+        {
+            HiddenField orderBy = new HiddenField(), desc = new HiddenField();
+            Button button = new Button();
+            Helper.SelectedSort(orderBy, desc, button, "SubmitTime");
+            Assert.Equal("SubmitTime", orderBy.Value);
+            Assert.Equal("true", desc.Value);
+            Assert.Equal("menu_ol_down", button.CssClass);
+            Helper.SelectedSort(orderBy, desc, button, "SubmitTime");
+            Assert.Equal("false", desc.Value);
+            Assert.Equal("menu_ol_up", button.CssClass);
+
+            Helper.HideControl(button);
+            Assert.False(button.Visible);
+            Helper.ShowControl(button);
+            Assert.True(button.Visible);
         }
 
         [Fact]
