@@ -101,15 +101,27 @@ namespace com.solletra.project.module.dataaccess
 
         public List<TInfo> Search(TInfo info, int pageIndex, int pageSize, string orderBy, bool isDesc, string userRole)
         {
-            List<SqlParameter> ps = new List<SqlParameter>();
-            string sql = "SELECT * FROM [" + TableName + "]" + Where(info, false, ps);
-            return Read(DBHelper.Page(sql, orderBy ?? Key.Name, isDesc, pageIndex, pageSize, ps), ps);
+            return Find(info, false, pageIndex, pageSize, orderBy, isDesc);
         }
 
         public int GetCount(TInfo info, string userRole)
         {
             List<SqlParameter> ps = new List<SqlParameter>();
-            return DBHelper.Count("SELECT * FROM [" + TableName + "]" + Where(info, false, ps), ps);
+            return DBHelper.Count(Select(info, false, ps), ps);
+        }
+
+        /// <summary>
+        /// The table's rows that the record's set members match, exactly or fuzzily.
+        /// </summary>
+        protected string Select(object info, bool fuzzy, List<SqlParameter> ps)
+        {
+            return "SELECT * FROM [" + TableName + "]" + Where(info, fuzzy, ps);
+        }
+
+        protected List<TInfo> Find(object info, bool fuzzy, int pageIndex, int pageSize, string orderBy, bool isDesc)
+        {
+            List<SqlParameter> ps = new List<SqlParameter>();
+            return Read(DBHelper.Page(Select(info, fuzzy, ps), orderBy ?? Key.Name, isDesc, pageIndex, pageSize, ps), ps);
         }
 
         /// <summary>
@@ -158,15 +170,13 @@ namespace com.solletra.project.module.dataaccess
 
         public List<TInfo> FuzzySearch(TFuzzy info, int pageIndex, int pageSize, string orderBy, bool isDesc, string userRole)
         {
-            List<SqlParameter> ps = new List<SqlParameter>();
-            string sql = "SELECT * FROM [" + TableName + "]" + Where(info, true, ps);
-            return Read(DBHelper.Page(sql, orderBy ?? Key.Name, isDesc, pageIndex, pageSize, ps), ps);
+            return Find(info, true, pageIndex, pageSize, orderBy, isDesc);
         }
 
         public int GetFuzzyCount(TFuzzy info, string userRole)
         {
             List<SqlParameter> ps = new List<SqlParameter>();
-            return DBHelper.Count("SELECT * FROM [" + TableName + "]" + Where(info, true, ps), ps);
+            return DBHelper.Count(Select(info, true, ps), ps);
         }
     }
 }

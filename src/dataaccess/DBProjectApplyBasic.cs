@@ -15,14 +15,12 @@ namespace com.solletra.project.module.dataaccess
         public DataSet SearchForPrint(ProjectApplyBasicFuzzyInfo info, int pageIndex, int pageSize, string orderBy, bool isDesc, string userRole)
         {
             List<SqlParameter> ps = new List<SqlParameter>();
-            string sql = "SELECT * FROM [ProjectApplyBasic]" + Where(info, true, ps);
-            return DBHelper.ExecuteDataSet(DBHelper.Page(sql, orderBy ?? Key.Name, isDesc, pageIndex, pageSize, ps), ps);
+            return DBHelper.ExecuteDataSet(DBHelper.Page(Select(info, true, ps), orderBy ?? Key.Name, isDesc, pageIndex, pageSize, ps), ps);
         }
 
         public int GetCountForPrint(ProjectApplyBasicFuzzyInfo info, string userRole)
         {
-            List<SqlParameter> ps = new List<SqlParameter>();
-            return DBHelper.Count("SELECT * FROM [ProjectApplyBasic]" + Where(info, true, ps), ps);
+            return GetFuzzyCount(info, userRole);
         }
     }
 }
