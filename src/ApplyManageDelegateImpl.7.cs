@@ -668,11 +668,11 @@ namespace com.solletra.project.module.service
         /// </summary>
         public void DeleteProjectApplyECommerceDevelopUnitDetailsByProjectID(int projectID)
         {
-            // Only the single row returned by the one-row lookup is deleted. If several unit
-            // detail rows share this project ID, the others remain.
-            ProjectApplyECommerceDevelopUnitDetailsInfo updItem = GetProjectApplyECommerceDevelopUnitDetailsInfoByProjectID(projectID);
+            // Each row found by the one-row lookup is deleted until none is left, so every unit
+            // detail row filed under this project ID goes.
+            ProjectApplyECommerceDevelopUnitDetailsInfo updItem;
             // A project with no unit details row is ignored, so deleting twice is harmless.
-            if (updItem != null)
+            while ((updItem = GetProjectApplyECommerceDevelopUnitDetailsInfoByProjectID(projectID)) != null)
             {
                 // DetailsID is converted with Convert.ToInt32 because the delete method takes an
                 // int ID. The row is removed by that ID, not by project ID.

@@ -121,8 +121,35 @@ namespace com.solletra.project.module.service
         }
 
 
+        /// <summary>
+        /// Restores the named database from a backup file that BackUpDataBase wrote. A database in
+        /// use cannot be restored over its own connection, so this runs from master after the
+        /// pooled connections are closed. A SqlException is rewrapped as in BackUpDataBase.
+        /// </summary>
         public bool RestoreDataBase(string databasename, string databasefile)
         {
+            SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(DBHelper.ConnectionString);
+            builder.InitialCatalog = "master";
+            try
+            {
+                SqlConnection.ClearAllPools();
+                using (SqlConnection conn = new SqlConnection(builder.ConnectionString))
+                using (SqlCommand cmd = new SqlCommand("RESTORE DATABASE @databasename FROM DISK = @databasefile WITH REPLACE", conn))
+                {
+                    cmd.Parameters.AddWithValue("@databasename", databasename);
+                    cmd.Parameters.AddWithValue("@databasefile", databasefile);
+                    conn.Open();
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            catch (System.Data.SqlClient.SqlException ex)
+            {
+                throw new ProjectException(StackTraceUtil.getStackTrace(ex), 100000 + ex.Number, ex);
+            }
+            catch (Exception ex)
+            {
+                throw new ProjectException(StackTraceUtil.getStackTrace(ex));
+            }
             return true;
         }
         private void init(string strconn)

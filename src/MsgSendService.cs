@@ -102,11 +102,11 @@ namespace com.solletra.project.module.service
                 int i = 1;
                 if (type == SMSMessageType.Normal)
                 {
-                    i = apiclient.sendSM(mobileStr, content, smID);
+                    i = apiclient.sendSM(mobileStr.Split(','), content, sendTime.ToString("yyyy-MM-dd HH:mm:ss"), smID, srcID);
                 }
                 else if (type == SMSMessageType.Wap)
                 {
-                    i = apiclient.sendSM(mobileStr, content, smID);
+                    i = apiclient.sendSM(mobileStr.Split(','), content, smID, srcID, url, sendTime.ToString("yyyy-MM-dd HH:mm:ss"));
                 }
                 else if (type == SMSMessageType.Pdu)
                 {

@@ -231,6 +231,8 @@ namespace com.solletra.project.module.service
         /// </summary>
         public int GetUserIDByUserName(string userName)
         {
+            // A null name would set no filter on the search below and match every user.
+            if (userName == null) return 0;
             UsersInfo uf = new UsersInfo();
             uf.UserName = userName;
             List<UsersInfo> _list = Search(uf, 1, 1, null, false, null);

@@ -73,6 +73,18 @@ namespace com.solletra.project.module.tests
         }
 
         [Fact]
+        public void DeleteByProjectRemovesEveryUnitDetailsRow()
+        {
+            ApplyManageDelegate apply = ApplyManageDelegateFactory.GetInstance();
+            int project = new Random().Next(1000000, 9000000);
+            apply.InsertProjectApplyECommerceDevelopUnitDetails(new ProjectApplyECommerceDevelopUnitDetailsInfo { ProjectID = project });
+            apply.InsertProjectApplyECommerceDevelopUnitDetails(new ProjectApplyECommerceDevelopUnitDetailsInfo { ProjectID = project });
+
+            apply.DeleteProjectApplyECommerceDevelopUnitDetailsByProjectID(project);
+            Assert.Null(apply.GetProjectApplyECommerceDevelopUnitDetailsInfoByProjectID(project));
+        }
+
+        [Fact]
         public void ApplicationChecksForUserUnitAndRecommender()
         {
             ApplyManageDelegate apply = ApplyManageDelegateFactory.GetInstance();
@@ -217,6 +229,9 @@ namespace com.solletra.project.module.tests
             int id = users.InsertUsers(new UsersInfo { UserName = name, Password = "secret", RoleID = 1 });
             Assert.Equal(id, users.Login(name, "secret", "127.0.0.1").UserID);
             Assert.Null(users.Login(name, "wrong", "127.0.0.1"));
+            Assert.Null(users.Login(name, null, "127.0.0.1"));
+            Assert.Null(users.Login(null, null, "127.0.0.1"));
+            Assert.Equal(0, users.GetUserIDByUserName(null));
 
             users.InsertProjectUser(new ProjectUserInfo { UserID = id, UnitInfoID = 424242 });
             Assert.Equal(id, users.SearchUserByProjectUnitInfoID(new UsersInfo(), 1, 10, null, false, null, 424242)[0].UserID);

@@ -44,9 +44,23 @@ namespace com.solletra.project.module.tests
         }
 
         [Fact]
+        public void RestoreBringsBackTheRowsOfTheBackup()
+        {
+            int id = Apply.InsertProjectApply(new ProjectApplyInfo { CopyNum = "before" });
+            string file = Path.Combine(Configuration.GetInstance().GetDatabaseBackupPath(), "restore.bak");
+            DatabaseManager.GetInstance().BackUpDataBase(file);
+            Apply.UpdateProjectApply(new ProjectApplyInfo { ProjectID = id, CopyNum = "after" });
+
+            Assert.True(DatabaseManager.GetInstance().RestoreDataBase("project", file));
+            Assert.Equal("before", Apply.GetProjectApplyByID(id).CopyNum);
+        }
+
+        [Fact]
         public void FailingBackupGivesProjectExceptionWithSqlErrorNumber()
         {
             ProjectException ex = Assert.Throws<ProjectException>(() => DatabaseManager.GetInstance().BackUpDataBase("/no/such/folder/x.bak"));
+            Assert.Equal(103201, ex.ErrorCode);
+            ex = Assert.Throws<ProjectException>(() => DatabaseManager.GetInstance().RestoreDataBase("project", "/no/such/folder/x.bak"));
             Assert.Equal(103201, ex.ErrorCode);
         }
 
@@ -88,6 +102,8 @@ namespace com.solletra.project.module.tests
             Assert.Equal(joined, Convert.ToInt32(Rows(join)[0]["UnitInfoID"]));
             Assert.Equal(3, Convert.ToInt32(Rows(join)[0]["ProjectCount"]));
             Assert.Equal(Rows(join).Count, reports.GetCountRecommJoinReport(recomm, "Joined"));
+            Assert.Equal(joined, Convert.ToInt32(Rows(reports.GetRecommJoinReport(0, name, 10, 1, null, false, -1, -1, -1)).Cast<DataRow>().Single()["UnitInfoID"]));
+            Assert.Equal(1, reports.GetCountRecommJoinReport(0, name));
             Assert.Equal(3, Rows(reports.GetRecommJoinPjeList(3, name, 10, 1, null, false, -1, -1, -1, "")).Count);
             Assert.Equal(2, reports.GetCountRecommJoinPjeList(3, name, 1, -1, -1, ""));
 
@@ -105,10 +121,12 @@ namespace com.solletra.project.module.tests
             int user = new Random().Next(100000, 900000);
             int first = Apply.InsertProjectApply(new ProjectApplyInfo { ProjectUser = leader, PlanType = plan, UserID = user, SubmitTime = DateTime.Now.AddDays(-400) });
             int second = Apply.InsertProjectApply(new ProjectApplyInfo { ProjectUser = leader, PlanType = plan, UserID = user, SubmitTime = DateTime.Now.AddDays(-2) });
+            Apply.InsertProjectApply(new ProjectApplyInfo { UserID = user });
             review.InsertFormReview(new FormReviewInfo { ProjectID = second });
 
             Assert.Equal(first, Convert.ToInt32(Rows(review.GetRepeart(leader, second)).Cast<DataRow>().Single()["ProjectID"]));
             Assert.Equal(second, Convert.ToInt32(Rows(review.GetInresearch("x", leader, "y", 30)).Cast<DataRow>().Single()["ProjectID"]));
+            Assert.Single(Rows(review.GetInresearch(leader, null, null, 30)));
             Assert.Equal(first, Convert.ToInt32(Rows(review.GetOldProject(second)).Cast<DataRow>().Single()["ProjectID"]));
             Assert.Equal(2, Rows(review.GetProjectInfoList(plan)).Count);
             DataSet report = review.GetFormReViewReport(plan);

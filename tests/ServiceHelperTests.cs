@@ -71,8 +71,12 @@ namespace com.solletra.project.module.tests
             Assert.Equal("手机号码有误", Recorded("12345").Last().MsgState);
 
             Assert.True(sms.Send(new[] { "13800000000-13800000002" }, "range", 0, 0, "", DateTime.Now, MsgSendService.SMSMessageType.Normal));
+            sms.Send(mobile, "timed", new DateTime(2030, 1, 2, 8, 0, 0), "user", 2, 0);
+            sms.Send(mobile, "push", 0, 0, "http://wap.example.com/x", DateTime.Now, MsgSendService.SMSMessageType.Wap, "user", 2, 0);
             string sent = string.Join("\n", Directory.GetFiles(outbox).Select(File.ReadAllText));
             Assert.Contains("13800000000,13800000001,13800000002", sent);
+            Assert.Contains("2030-01-02 08:00:00\t" + mobile + "\t0\ttimed", sent);
+            Assert.Contains("push\thttp://wap.example.com/x", sent);
             sms.Release();
         }
 

@@ -47,7 +47,7 @@ namespace com.solletra.project.module.dataaccess
         /// </summary>
         public DataSet GetOldProject(int projectid)
         {
-            return Query("SELECT * FROM [ProjectApply] WHERE [UserID]=(SELECT [UserID] FROM [ProjectApply] WHERE [ProjectID]=@ProjectID) AND [ProjectID]<>@ProjectID ORDER BY [ProjectID]",
+            return Query("SELECT * FROM [ProjectApply] WHERE [UserID]=(SELECT [UserID] FROM [ProjectApply] WHERE [ProjectID]=@ProjectID) AND [ProjectID]<@ProjectID ORDER BY [ProjectID]",
                 new SqlParameter("@ProjectID", projectid));
         }
 

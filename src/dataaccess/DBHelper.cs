@@ -28,7 +28,7 @@ namespace com.solletra.project.module.dataaccess
             using (SqlCommand cmd = new SqlCommand(procName, conn))
             {
                 cmd.CommandType = CommandType.StoredProcedure;
-                cmd.Parameters.AddRange(parameterList.ToArray());
+                AddParameters(cmd, parameterList);
                 conn.Open();
                 return cmd.ExecuteNonQuery();
             }
@@ -42,7 +42,7 @@ namespace com.solletra.project.module.dataaccess
             using (SqlConnection conn = new SqlConnection(ConnectionString))
             using (SqlCommand cmd = new SqlCommand(sqlText, conn))
             {
-                cmd.Parameters.AddRange(parameterList.ToArray());
+                AddParameters(cmd, parameterList);
                 DataTable table = new DataTable();
                 new SqlDataAdapter(cmd).Fill(table);
                 return table;
@@ -57,12 +57,23 @@ namespace com.solletra.project.module.dataaccess
             using (SqlConnection conn = new SqlConnection(ConnectionString))
             using (SqlCommand cmd = new SqlCommand(sqlText, conn))
             {
-                cmd.Parameters.AddRange(parameterList.ToArray());
+                AddParameters(cmd, parameterList);
                 conn.Open();
                 return cmd.ExecuteScalar();
             }
         }
     
+        /// <summary>
+        /// Adds the parameters to the command; a null value goes as DBNull.Value, since SQL Server
+        /// refuses a parameter sent without a value.
+        /// </summary>
+        private static void AddParameters(SqlCommand cmd, List<SqlParameter> parameterList)
+        {
+            foreach (SqlParameter p in parameterList)
+                if (p.Value == null) p.Value = DBNull.Value;
+            cmd.Parameters.AddRange(parameterList.ToArray());
+        }
+
         /// <summary>
         /// Runs a SQL text with its parameters and returns its result sets.
         /// </summary>

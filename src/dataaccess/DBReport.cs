@@ -49,13 +49,13 @@ namespace com.solletra.project.module.dataaccess
         {
             List<SqlParameter> ps = new List<SqlParameter>();
             string count = "(SELECT COUNT(*) FROM [ProjectApply] a WHERE a.[UserID] IN (SELECT [UserID] FROM [ProjectUser] WHERE [UnitInfoID]=u.[UnitInfoID])" + Flags(Progress, paper, formview, ps) + ") AS ProjectCount";
-            return List(Units("1=1", UnitInfoID, "u.[UnitRecomUnitID]", UnitName, count, ps), orderby ?? "UnitInfoID", isDesc, pageindex, pagesize, ps);
+            return List(Units(Joiner, UnitInfoID, "u.[UnitRecomUnitID]", UnitName, count, ps), orderby ?? "UnitInfoID", isDesc, pageindex, pagesize, ps);
         }
 
         public static int GetCountRecommJoinReport(int UnitInfoID, string UnitName)
         {
             List<SqlParameter> ps = new List<SqlParameter>();
-            return DBHelper.Count(Units("1=1", UnitInfoID, "u.[UnitRecomUnitID]", UnitName, null, ps), ps);
+            return DBHelper.Count(Units(Joiner, UnitInfoID, "u.[UnitRecomUnitID]", UnitName, null, ps), ps);
         }
 
         /// <summary>
@@ -99,6 +99,8 @@ namespace com.solletra.project.module.dataaccess
             return DBHelper.ExecuteDataSet("SELECT " + column + " AS TinyType, COUNT(*) AS ProjectCount FROM [ProjectApply] WHERE [CallType]=@CallType GROUP BY " + column + " ORDER BY " + column,
                 new List<SqlParameter> { new SqlParameter("@CallType", CallType) });
         }
+
+        private const string Joiner = "u.[UnitRecomUnitID] IN (SELECT [UnitInfoID] FROM [UnitInfo] WHERE [IsRecomm]='Y')";
 
         private static string Units(string where, int unitInfoID, string unitColumn, string unitName, string count, List<SqlParameter> ps)
         {

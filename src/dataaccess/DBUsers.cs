@@ -9,14 +9,12 @@ namespace com.solletra.project.module.dataaccess
         public DBUsers() : base("UserID") { }
 
         /// <summary>
-        /// The user whose name and password match, else null.
+        /// The user whose name and password match as given, else null (a null name or password matches nobody).
         /// </summary>
         public UsersInfo Login(string userName, string password, string ip)
         {
-            UsersInfo info = new UsersInfo();
-            info.UserName = userName;
-            info.Password = password;
-            List<UsersInfo> list = Search(info, 1, 1, null, false, null);
+            List<UsersInfo> list = Read("SELECT * FROM [Users] WHERE [UserName]=@UserName AND [Password]=@Password",
+                new List<SqlParameter> { new SqlParameter("@UserName", userName), new SqlParameter("@Password", password) });
             return list.Count > 0 ? list[0] : null;
         }
 

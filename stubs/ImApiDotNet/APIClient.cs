@@ -41,10 +41,6 @@ namespace ImApiDotNet
             return 0;
         }
 
-        /// <summary>mobile may be one number or a comma-separated list.</summary>
-        public int sendSM(string mobile, string content, long smID) =>
-            Send((mobile ?? "").Split(','), content, smID, null, null);
-
         public int sendSM(string[] mobiles, string content, string sendTime, long smID, long srcID) =>
             Send(mobiles, content, smID, sendTime, null);
 

@@ -31,7 +31,7 @@ namespace SqlServerStandIn
         public SqlError(int number, string message) : base(message) { Number = number; }
     }
 
-    sealed class SessionState { public object LastIdentity; }
+    sealed class SessionState { public object LastIdentity; public string Database; }
 
     /// <summary>Parameters by name (names kept lower case, with their @), in the order given.</summary>
     sealed class Params
@@ -184,6 +184,7 @@ namespace SqlServerStandIn
                 case "SET": case "USE": case "PRINT": case "GO": case "BEGIN": case "COMMIT": case "ROLLBACK": case "END":
                     return null;
                 case "BACKUP": return Backup(stmt, ps);
+                case "RESTORE": return Restore(stmt, ps, session);
                 case "CREATE" when second == "PROCEDURE" || second == "PROC":
                 {
                     var (name, declaration, body) = Translator.SplitProcedure(stmt);
@@ -324,20 +325,7 @@ namespace SqlServerStandIn
         // BACKUP DATABASE x TO DISK = <expr> [WITH ...]: a copy of the database file (VACUUM INTO).
         Result Backup(List<Tok> stmt, Params ps)
         {
-            int disk = stmt.FindIndex(t => t.Upper == "DISK");
-            int with = stmt.FindIndex(t => t.Upper == "WITH");
-            if (disk < 0 || disk + 2 >= stmt.Count) throw new SqlError(50000, "BACKUP needs TO DISK = <path>");
-            var expr = stmt.GetRange(disk + 2, (with < 0 ? stmt.Count : with) - disk - 2);
-            LoadCatalog();
-            var exprText = Translator.Translate(expr, ps.StringNames(), textColumns);
-            string target;
-            using (var cmd = conn.CreateCommand())
-            {
-                cmd.CommandText = "SELECT " + exprText;
-                for (int i = 0; i < ps.Count; i++) cmd.Parameters.AddWithValue(ps.Names[i], ps.Values[i] ?? DBNull.Value);
-                target = System.Convert.ToString(cmd.ExecuteScalar(), CultureInfo.InvariantCulture) ?? "";
-            }
-            target = ResolveCase(target.Replace('\\', '/'));
+            string target = Disk(stmt, ps);
             try
             {
                 if (File.Exists(target)) File.Delete(target);
@@ -348,10 +336,52 @@ namespace SqlServerStandIn
             }
             catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is SqliteException)
             {
-                throw new SqlError(3201, "Cannot open backup device '" + target + "'. Operating system error 3(The system cannot find the path specified.).");
+                throw CannotOpen(target);
             }
             return new Result();
         }
+
+        // RESTORE DATABASE <name or @var> FROM DISK = <expr> [WITH ...]: the database's content becomes
+        // the backup file's (SQLite's online backup into the open database). As on SQL Server, the
+        // database cannot be restored over a connection that is using it.
+        Result Restore(List<Tok> stmt, Params ps, SessionState session)
+        {
+            string name = System.Convert.ToString(Evaluate(stmt.GetRange(2, 1), ps), CultureInfo.InvariantCulture);
+            if (string.Equals(name, session.Database, StringComparison.OrdinalIgnoreCase))
+                throw new SqlError(3101, "Exclusive access could not be obtained because the database is in use.");
+            string source = Disk(stmt, ps);
+            if (!File.Exists(source)) throw CannotOpen(source);
+            using (var backup = new SqliteConnection("Data Source=" + source + ";Mode=ReadOnly;Pooling=False"))
+            {
+                backup.Open();
+                backup.BackupDatabase(conn);
+            }
+            catalogStale = true;
+            return new Result();
+        }
+
+        // The path after DISK = (up to WITH), evaluated with the parameters.
+        string Disk(List<Tok> stmt, Params ps)
+        {
+            int disk = stmt.FindIndex(t => t.Upper == "DISK");
+            int with = stmt.FindIndex(t => t.Upper == "WITH");
+            if (disk < 0 || disk + 2 >= stmt.Count) throw new SqlError(50000, stmt[0].Upper + " needs DISK = <path>");
+            string path = System.Convert.ToString(Evaluate(stmt.GetRange(disk + 2, (with < 0 ? stmt.Count : with) - disk - 2), ps), CultureInfo.InvariantCulture) ?? "";
+            return ResolveCase(path.Replace('\\', '/'));
+        }
+
+        object Evaluate(List<Tok> expr, Params ps)
+        {
+            if (expr.Count == 1 && (expr[0].K == 'w' || expr[0].K == 'q')) return expr[0].Name;
+            LoadCatalog();
+            using var cmd = conn.CreateCommand();
+            cmd.CommandText = "SELECT " + Translator.Translate(expr, ps.StringNames(), textColumns);
+            for (int i = 0; i < ps.Count; i++) cmd.Parameters.AddWithValue(ps.Names[i], ps.Values[i] ?? DBNull.Value);
+            return cmd.ExecuteScalar();
+        }
+
+        static SqlError CannotOpen(string path) =>
+            new SqlError(3201, "Cannot open backup device '" + path + "'. Operating system error 3(The system cannot find the path specified.).");
 
         // Finds each folder of the path by name ignoring case when the exact name is not there
         // (the client runs under Mono with MONO_IOMAP=all, which does the same).

@@ -136,6 +136,7 @@ namespace SqlServerStandIn
             packetSize = requested >= 512 && requested <= 32767 ? requested : 4096;
             int dbOffset = BitConverter.ToUInt16(body, 68), dbLength = BitConverter.ToUInt16(body, 70);
             string database = dbLength > 0 ? Encoding.Unicode.GetString(body, dbOffset, dbLength * 2) : "project";
+            state.Database = database;
             w.EnvChange(1, Tokens.BVarchar(database), Tokens.BVarchar("master"));
             w.EnvChange(7, Collation, new byte[0]);
             var ack = new MemoryStream();
@@ -174,17 +175,24 @@ namespace SqlServerStandIn
                 string name = nameLength == 0xFFFF ? (r.U16() == 10 ? "sp_executesql" : "unsupported system procedure") : r.Ucs2(nameLength);
                 r.U16(); // option flags
                 var args = new Params();
+                string missing = null;
                 while (r.Pos < body.Length && body[r.Pos] != 0xFF && body[r.Pos] != 0xFE && body[r.Pos] != 0x80)
                 {
                     string paramName = r.Ucs2(r.U8());
-                    r.U8(); // status flags (output parameters are not written back)
+                    // status flags: output parameters are not written back; bit 2 marks a parameter sent without a value
+                    if ((r.U8() & 0x02) != 0 && missing == null) missing = paramName;
                     object value = ReadValue(r, out bool isString);
                     args.Add(paramName, value, isString);
                 }
+                bool executeSql = name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || name.EndsWith(".sp_executesql", StringComparison.OrdinalIgnoreCase);
                 Result[] results;
                 lock (engine)
                 {
-                    if (name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || name.EndsWith(".sp_executesql", StringComparison.OrdinalIgnoreCase))
+                    if (missing != null)
+                        results = new[] { new Result { Error = executeSql
+                            ? new SqlError(8178, "The parameterized query '" + (args.Count > 1 ? args.Values[1] : "") + (args.Count > 0 ? args.Values[0] : "") + "' expects the parameter '" + missing + "', which was not supplied.")
+                            : new SqlError(201, "Procedure or function '" + name + "' expects parameter '" + missing + "', which was not supplied.") } };
+                    else if (executeSql)
                     {
                         string sql = args.Count > 0 ? args.Values[0] as string : null;
                         var bound = new Params();
