@@ -947,6 +947,6 @@ CREATE TABLE [Users] (
 )
 GO
 
-CREATE PROCEDURE [project_database_backup] @backuppath varchar(100) AS
+CREATE PROCEDURE [project_database_backup] @backuppath varchar(260) AS
 BACKUP DATABASE [project] TO DISK = @backuppath WITH INIT
 GO

@@ -26,7 +26,7 @@ namespace com.solletra.project.module.service
                 builder.MoveToMergeField(e.DocumentFieldName);
 
                 // Insert the value of this Merge Field as Html.
-                string htmlString = e.FieldValue.ToString().Replace("src=\"", "src=\"" + "http://" + HttpContext.Current.Request.Url.Host);
+                string htmlString = System.Text.RegularExpressions.Regex.Replace(e.FieldValue.ToString(), "src=\"([^\"]*)\"", m => "src=\"" + new Uri(HttpContext.Current.Request.Url, m.Groups[1].Value) + "\"");
                 builder.InsertHtml(htmlString);
 
                 // Clear the value of this merge field from the document.

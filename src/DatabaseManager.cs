@@ -29,14 +29,14 @@ namespace com.solletra.project.module.service
         }
 
         /// <summary>
-        /// Passes the target path to the stored procedure as a VarChar(100) parameter. A
+        /// Passes the target path to the stored procedure as a VarChar parameter sized to the path. A
         /// SqlException is rewrapped with code 100000 plus the SQL error number, for example 100000
         /// + 3201 = 103201; any other exception is rewrapped without a code.
         /// </summary>
         public void BackUpDataBase(string backupToPath)
         {
             List<SqlParameter> parameterList = new List<SqlParameter>();
-            SqlParameter param = new SqlParameter("@backuppath", SqlDbType.VarChar, 100);
+            SqlParameter param = new SqlParameter("@backuppath", SqlDbType.VarChar);
             param.Value = backupToPath;
             parameterList.Add(param);
             try
@@ -110,10 +110,8 @@ namespace com.solletra.project.module.service
         public bool BackUpDataBase()
         {
             string backupToPath = Configuration.GetInstance().GetDatabaseBackupPath();
-            // The name holds year, month, day and minute, but not the hour, so backups taken at
-            // the same minute of different hours on one day get the same name. Example:
-            // 2024-3-5-7_project.bak.
-            string backup_path = backupToPath + DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Date.Day.ToString() + "-" + DateTime.Now.Minute.ToString() + "_project.bak";
+            // The name holds year, month, day, hour and minute. Example: 2024-3-5-14-7_project.bak.
+            string backup_path = backupToPath + DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Date.Day.ToString() + "-" + DateTime.Now.Hour.ToString() + "-" + DateTime.Now.Minute.ToString() + "_project.bak";
 
             this.BackUpDataBase(backup_path);
 

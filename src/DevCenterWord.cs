@@ -46,7 +46,7 @@ namespace com.solletra.project.module.service
 
 
                 // Insert the HTML string as HTML using the builder.
-                string sss = e.FieldValue.ToString().Replace("src=\"", "src=\"http://" + System.Web.HttpContext.Current.Request.Url.Host);
+                string sss = System.Text.RegularExpressions.Regex.Replace(e.FieldValue.ToString(), "src=\"([^\"]*)\"", m => "src=\"" + new Uri(System.Web.HttpContext.Current.Request.Url, m.Groups[1].Value) + "\"");
                 builder.InsertHtml(sss);
 
                 // Erase the regular string that was inserted as a result of the mail merge.

@@ -30,7 +30,7 @@ namespace com.solletra.project.module.service
             {
                 DocumentBuilder builder = new DocumentBuilder(e.Document);
                 builder.MoveToMergeField(e.DocumentFieldName);
-                string HtmlStr = e.FieldValue.ToString().Replace("src=\"", "src=\"http://" + HttpContext.Current.Request.Url.Host);
+                string HtmlStr = System.Text.RegularExpressions.Regex.Replace(e.FieldValue.ToString(), "src=\"([^\"]*)\"", m => "src=\"" + new Uri(HttpContext.Current.Request.Url, m.Groups[1].Value) + "\"");
                 builder.InsertHtml(HtmlStr);
                 e.Text = "";
             }

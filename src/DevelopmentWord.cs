@@ -212,8 +212,8 @@ namespace com.solletra.project.module.service
                 DocumentBuilder builder = new DocumentBuilder(e.Document);
                 builder.MoveToMergeField(e.DocumentFieldName);
                 string htmlFragment = e.FieldValue.ToString();
-                string host = HttpContext.Current.Request.Url.Host;
-                htmlFragment = htmlFragment.Replace("src=\"", "src=\"http://" + host);
+                Uri pageUrl = HttpContext.Current.Request.Url;
+                htmlFragment = System.Text.RegularExpressions.Regex.Replace(htmlFragment, "src=\"([^\"]*)\"", m => "src=\"" + new Uri(pageUrl, m.Groups[1].Value) + "\"");
                 builder.InsertHtml(htmlFragment);
                 e.Text = "";
             }

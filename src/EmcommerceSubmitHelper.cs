@@ -33,11 +33,10 @@ namespace com.solletra.project.module.service
         public static string GetCopyNum(int id)
         {
             Random _rd = new Random();
-            // Example: 741 + 2024 + 123456 gives the 13-character string 7412024123456 before the
-            // check digit is applied. A random value under 100000 gives fewer characters. A new
-            // Random per call is seeded from the clock, so calls very close together can repeat
-            // values.
-            string code = "741" + DateTime.Now.Year + _rd.Next(100, 1000000).ToString();
+            // Example: 741 + 2024 + 01234 gives the 12 digits 741202401234 before the check digit
+            // is applied. A new Random per call is seeded from the clock, so calls very close
+            // together can repeat values.
+            string code = "741" + DateTime.Now.Year + _rd.Next(100, 100000).ToString("D5");
             BarCodeWrapper bar = new BarCodeWrapper();
             code = bar.CheckDigit(code);
             return code;

@@ -38,7 +38,7 @@ namespace com.solletra.project.module.service
                 // The whole file is read into memory in one buffer, so the download size is
                 // limited by memory and by the int cast of the length. Reading a single time
                 // assumes Read fills the buffer in one call.
-                FileStream fs = new FileStream(filePath, FileMode.Open);
+                FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.Read);
                 byte[] bytes = new byte[(int)fs.Length];
                 fs.Read(bytes, 0, bytes.Length);
                 fs.Close();

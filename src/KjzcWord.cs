@@ -212,8 +212,8 @@ namespace com.solletra.project.module.service
                 DocumentBuilder builder = new DocumentBuilder(e.Document);
                 builder.MoveToMergeField(e.DocumentFieldName);
                 String htmlFragment = e.FieldValue.ToString();
-                String host = HttpContext.Current.Request.Url.Host;
-                htmlFragment = htmlFragment.Replace("src=\"", "src=\"http://" + host);
+                Uri pageUrl = HttpContext.Current.Request.Url;
+                htmlFragment = System.Text.RegularExpressions.Regex.Replace(htmlFragment, "src=\"([^\"]*)\"", m => "src=\"" + new Uri(pageUrl, m.Groups[1].Value) + "\"");
                 builder.InsertHtml(htmlFragment);
                 e.Text = "";
             }

@@ -29,8 +29,8 @@ namespace com.solletra.project.module.service
         {
             string state = "";
             //发送email的代码
-            SmtpClient smtpClient;
-            MailMessage mailMessage;
+            SmtpClient smtpClient = null;
+            MailMessage mailMessage = null;
             //如果邮箱帐号不是邮箱格式
             if (!isEmail(mailto))
             {
@@ -80,6 +80,11 @@ namespace com.solletra.project.module.service
                     }
                     state = "发送失败";
                 }
+                finally
+                {
+                    if (mailMessage != null) mailMessage.Dispose();
+                    if (smtpClient != null) smtpClient.Dispose();
+                }
             }
             return state;
         }
@@ -109,7 +114,7 @@ namespace com.solletra.project.module.service
 
         private bool isEmail(string inputEmail)
         {
-            string strRegex = @"^([a-zA-Z0-9_\-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([a-zA-Z0-9\-]+\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\]?)$";
+            string strRegex = @"^([a-zA-Z0-9_\-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([a-zA-Z0-9\-]+\.)+))([a-zA-Z]{2,}|[0-9]{1,3})(\]?)$";
 
             Regex re = new Regex(strRegex);
 

@@ -25,8 +25,8 @@ namespace com.solletra.project.module.service
                 if (i != 0)
                     throw new Exception(initvalues[i] + "\n\r请检查短信配置参数");
             }
-            catch (Exception ex) {
-                throw new Exception(ex.Message);
+            catch (Exception) {
+                throw;
             }
         }
 

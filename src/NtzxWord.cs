@@ -45,7 +45,7 @@ namespace com.solletra.project.module.service
 
                 builder.MoveToMergeField(e.DocumentFieldName);
 
-                string strHtml = e.FieldValue.ToString().Replace("src=\"", "src=\"http://" + HttpContext.Current.Request.Url.Host + "");
+                string strHtml = System.Text.RegularExpressions.Regex.Replace(e.FieldValue.ToString(), "src=\"([^\"]*)\"", m => "src=\"" + new Uri(HttpContext.Current.Request.Url, m.Groups[1].Value) + "\"");
 
                 builder.InsertHtml(strHtml);
 

@@ -36,9 +36,12 @@ namespace com.solletra.project.module.tests
             string folder = Configuration.GetInstance().GetDatabaseBackupPath();
             foreach (string old in Directory.GetFiles(folder)) File.Delete(old);
 
+            DateTime now = DateTime.Now;
             Assert.True(DatabaseManager.GetInstance().BackUpDataBase());
 
-            byte[] copy = File.ReadAllBytes(Directory.GetFiles(folder, "*_project.bak").Single());
+            string backup = Directory.GetFiles(folder, "*_project.bak").Single();
+            Assert.StartsWith(now.Year + "-" + now.Month + "-" + now.Day + "-" + now.Hour + "-", Path.GetFileName(backup));
+            byte[] copy = File.ReadAllBytes(backup);
             Assert.Equal("SQLite format 3", Encoding.ASCII.GetString(copy, 0, 15));
             Assert.Contains(marker, Encoding.UTF8.GetString(copy));
         }

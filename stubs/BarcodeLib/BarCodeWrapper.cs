@@ -44,23 +44,13 @@ namespace BarcodeLib
             }
         }
 
-        /// <summary>Returns a 12-digit EAN body followed by its check digit (13 digits). A 12-digit code is
-        /// the body as it is. Other lengths (GetCopyNum gives "741" + year + a 3-6 digit random number,
-        /// 10 to 13 digits) keep their first 7 digits (prefix and year) and bring the rest to 5 digits:
-        /// left-padded with zeros when shorter, its last 5 digits when longer.</summary>
+        /// <summary>Returns the 12-digit EAN body followed by its check digit (13 digits); any other
+        /// code is refused.</summary>
         public string CheckDigit(string code)
         {
             code = (code ?? "").Trim();
-            if (code.Length == 0 || !code.All(char.IsDigit)) throw new ArgumentException("digits expected, got '" + code + "'", nameof(code));
-            string body = code;
-            if (code.Length != 12)
-            {
-                string head = code.Substring(0, Math.Min(7, code.Length)).PadLeft(7, '0');
-                string rest = code.Length > 7 ? code.Substring(7) : "";
-                rest = rest.Length > 5 ? rest.Substring(rest.Length - 5) : rest.PadLeft(5, '0');
-                body = head + rest;
-            }
-            return body + Checksum(body);
+            if (code.Length != 12 || !code.All(char.IsDigit)) throw new ArgumentException("12 digits expected, got '" + code + "'", nameof(code));
+            return code + Checksum(code);
         }
 
         // EAN-13: digits at odd positions (1st, 3rd, ...) weigh 1, at even positions 3.
