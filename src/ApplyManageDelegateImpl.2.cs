@@ -580,10 +580,6 @@ namespace com.solletra.project.module.service
         #endregion
 
         #region "Project_Apply_Teck_Details6国家级项目申报表-技术_其它需要说明的事项"
-        /// <summary>
-        /// Only insert is exposed for this section; there is no update, lookup, delete or search
-        /// for it in this class.
-        /// </summary>
         public int InsertProjectApplyTeckDetails6(com.solletra.project.module.bases.ProjectApplyTeckDetails6Info info)
         {
             return dataaccess.DBProjectApplyTeckDetails6.GetInstance().Insert(info);

@@ -541,9 +541,6 @@ namespace com.solletra.project.module.service
         {
             return DBApplyUnitKnowledge.GetInstance().GetCount(info, userRole);
         }
-        /// <summary>
-        /// Applicant unit info records are exposed here only through insert and update.
-        /// </summary>
         public int InsertApplyUnitInfo(ApplyUnitInfoInfo info)
         {
             return DBApplyUnitInfo.GetInstance().Insert(info);

@@ -251,7 +251,7 @@ namespace com.solletra.project.module.service
 		
 		
 		/// <summary>
-		/// Product applications are the parent record for the ProductApplyDetails1 to 9 sheets that
+		/// Product applications are the parent record for the ProductApplyDetails1 to 10 sheets that
 		/// follow. This layer does nothing to keep them consistent, so deleting a ProductApply here
 		/// touches only DBProductApply.
 		/// </summary>
@@ -629,9 +629,6 @@ namespace com.solletra.project.module.service
 		}
 		
 		
-		/// <summary>
-		/// Details9 exposes only insert and update here.
-		/// </summary>
 		public int InsertProductApplyDetails9(ProductApplyDetails9Info info)
 		{
 			return DBProductApplyDetails9.GetInstance().Insert(info);

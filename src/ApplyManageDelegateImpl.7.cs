@@ -670,13 +670,13 @@ namespace com.solletra.project.module.service
         {
             // Each row found by the one-row lookup is deleted until none is left, so every unit
             // detail row filed under this project ID goes.
-            ProjectApplyECommerceDevelopUnitDetailsInfo updItem;
+            ProjectApplyECommerceDevelopUnitDetailsInfo delItem;
             // A project with no unit details row is ignored, so deleting twice is harmless.
-            while ((updItem = GetProjectApplyECommerceDevelopUnitDetailsInfoByProjectID(projectID)) != null)
+            while ((delItem = GetProjectApplyECommerceDevelopUnitDetailsInfoByProjectID(projectID)) != null)
             {
                 // DetailsID is converted with Convert.ToInt32 because the delete method takes an
                 // int ID. The row is removed by that ID, not by project ID.
-                DeleteProjectApplyECommerceDevelopUnitDetails(Convert.ToInt32(updItem.DetailsID));
+                DeleteProjectApplyECommerceDevelopUnitDetails(Convert.ToInt32(delItem.DetailsID));
             }
         }
         #endregion

@@ -22,9 +22,7 @@ namespace com.solletra.project.module.service
             workbook.Open(designerFile);
          
             Worksheet worksheet = workbook.Worksheets[sheet];
-            Cells cells = worksheet.Cells;
-           
-            return cells;
+            return worksheet.Cells;
 
         }
 
@@ -49,8 +47,8 @@ namespace com.solletra.project.module.service
 
 
                 // Insert the HTML string as HTML using the builder.
-                string sss = System.Text.RegularExpressions.Regex.Replace(e.FieldValue.ToString(), "src=\"([^\"]*)\"", m => "src=\"" + new Uri(System.Web.HttpContext.Current.Request.Url, m.Groups[1].Value) + "\"");
-                builder.InsertHtml(sss);
+                string htmlString = System.Text.RegularExpressions.Regex.Replace(e.FieldValue.ToString(), "src=\"([^\"]*)\"", m => "src=\"" + new Uri(System.Web.HttpContext.Current.Request.Url, m.Groups[1].Value) + "\"");
+                builder.InsertHtml(htmlString);
 
                 // Erase the regular string that was inserted as a result of the mail merge.
                 e.Text = "";

@@ -156,7 +156,7 @@ namespace com.solletra.project.module.service
                 doc.Save(page.Server.MapPath("~/UpLoad/201101Word/" + item.CopyNum + ".doc"));
                 newProjectApplyInfo = new ProjectApplyInfo();
 
-                newProjectApplyInfo.ProjectID = new int?(Convert.ToInt32(id));
+                newProjectApplyInfo.ProjectID = Convert.ToInt32(id);
                 newProjectApplyInfo.RecomnState = filePath;
                 ApplyManageDelegateFactory.GetInstance().UpdateProjectApply(newProjectApplyInfo);
             }

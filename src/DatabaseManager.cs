@@ -41,9 +41,7 @@ namespace com.solletra.project.module.service
             parameterList.Add(param);
             try
             {
-                string procName;
-                procName = "project_database_backup";
-                DBHelper.ExecuteNonQuery(procName, parameterList);
+                DBHelper.ExecuteNonQuery("project_database_backup", parameterList);
             }
             catch (System.Data.SqlClient.SqlException ex)
             {

@@ -49,11 +49,11 @@ namespace com.solletra.project.module.service
                 preTable = ExecuteDataTable("select * from ApplyUnitInfo where ProjectID=" + id);
                 preTable1 = ExecuteDataTable("select * from ApplyUnitKnowledge where ProjectID=" + id);
                 var PInfo = ApplyManageDelegateFactory.GetInstance().GetProjectApplyByID(Convert.ToInt32(id));
-                var b = new BarCodeWrapper();
+                var barCode = new BarCodeWrapper();
                 var imgPath = page.MapPath("../UpLoad/BarCode/") + PInfo.CopyNum + ".jpg";
-                b.Generate(200, 30, "EAN-13", true, PInfo.CopyNum, imgPath);
-                var imgFileImgPath = HttpContext.Current.Server.MapPath("~/UpLoad/BarCode/").ToString();
-                var CopyNumTable = ExecuteDataTable("SELECT  '" + imgFileImgPath + "'+CopyNum+'.jpg' as CopyNum FROM ProjectApply where projectid=" + id);
+                barCode.Generate(200, 30, "EAN-13", true, PInfo.CopyNum, imgPath);
+                var imgFolderPath = HttpContext.Current.Server.MapPath("~/UpLoad/BarCode/").ToString();
+                var CopyNumTable = ExecuteDataTable("SELECT  '" + imgFolderPath + "'+CopyNum+'.jpg' as CopyNum FROM ProjectApply where projectid=" + id);
                 doc.MailMerge.Execute(CopyNumTable);
             }
 
@@ -118,8 +118,8 @@ namespace com.solletra.project.module.service
 
             Document doc3 = new Document(HttpContext.Current.Server.MapPath("~/Apply/Template" + strPathFlag3));
             doc3.MailMerge.MergeField += new MergeFieldEventHandler(HandleMergeHtml);
-            DataTable k2 = ExecuteDataTable("select ProCount5 as HTMLProCount5,ProCount6 as HTMLProCount6,ProCount7 as HTMLProCount7 from ProjectApplyTeckDetails9 where ProjectID=" + id);
-            doc3.MailMerge.Execute(k2);
+            DataTable proCountTable = ExecuteDataTable("select ProCount5 as HTMLProCount5,ProCount6 as HTMLProCount6,ProCount7 as HTMLProCount7 from ProjectApplyTeckDetails9 where ProjectID=" + id);
+            doc3.MailMerge.Execute(proCountTable);
 
             doc3.MailMerge.Execute(extTable);
 

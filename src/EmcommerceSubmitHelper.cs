@@ -12,7 +12,7 @@ namespace com.solletra.project.module.service
             ProjectApplyBasicInfo apply = new ProjectApplyBasicInfo();
             apply.ProjectID = id;
             apply.SubmitTime = DateTime.Now;
-            apply.State = "8";
+            apply.State = ApplyProjectConstants.UNIT_APPROVE_STATUS;
             // The version number also names the barcode image file, so it must be set before the
             // barcode is generated.
             apply.VersionNum = GetCopyNum(id);

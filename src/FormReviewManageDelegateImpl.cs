@@ -209,7 +209,7 @@ namespace com.solletra.project.module.service
             fdInfo.ProjectID = id;
             // Goes back through the factory instead of calling this instance's Search, so it uses
             // the shared singleton and its role-free search (userRole null).
-            List<FormReviewInfo> infoList = (List<FormReviewInfo>)FormReviewManageDelegateFactory.GetInstance().Search(fdInfo, 1, 1, null, false,null);
+            List<FormReviewInfo> infoList = FormReviewManageDelegateFactory.GetInstance().Search(fdInfo, 1, 1, null, false,null);
             if (infoList.ToArray().Length != 0)
             {
                 return infoList.ToArray()[0];

@@ -190,7 +190,7 @@ namespace com.solletra.project.module.service
         /// 设置角色SESSION
         /// </summary>
         /// <param name="suInfo"></param>
-        private static List<RoleRightsInfo> ReSetRoleRithtSessionInfo(UsersSessionInfo suInfo, Page page)
+        private static List<RoleRightsInfo> ResetRoleRightSessionInfo(UsersSessionInfo suInfo, Page page)
         {
             // Reloads the role rights into session from the RoleID already held in session; it
             // returns null when the lookup fails.
@@ -249,7 +249,7 @@ namespace com.solletra.project.module.service
             modIntfo.Url = url;
 
             //取得URL的编号
-            List<ModuleInfo> modInfo = (List<ModuleInfo>)RoleManageDelegateFactory.GetInstance().Search(modIntfo, 1, 1, null, false,null);
+            List<ModuleInfo> modInfo = RoleManageDelegateFactory.GetInstance().Search(modIntfo, 1, 1, null, false,null);
             if (modInfo.ToArray().Length != 0)
             {
                 ModuleID = modInfo.ToArray()[0].ModuleID.Value;
@@ -283,7 +283,7 @@ namespace com.solletra.project.module.service
             {
                 // A lost roles entry is rebuilt from the session user's role. If that fails it
                 // stays null and InitRightHelp throws.
-                rrInfoList = ReSetRoleRithtSessionInfo(suInfo, page);
+                rrInfoList = ResetRoleRightSessionInfo(suInfo, page);
             }
 
 
@@ -291,7 +291,7 @@ namespace com.solletra.project.module.service
             ModuleInfo modIntfo = new ModuleInfo();
             modIntfo.Url = url;
             //取得URL的编号
-            List<ModuleInfo> modInfo = (List<ModuleInfo>)RoleManageDelegateFactory.GetInstance().Search(modIntfo, 1, 1, null, false,null);
+            List<ModuleInfo> modInfo = RoleManageDelegateFactory.GetInstance().Search(modIntfo, 1, 1, null, false,null);
             if (modInfo.ToArray().Length != 0)
             {
                 ModuleID = modInfo.ToArray()[0].ModuleID.Value;

@@ -59,7 +59,7 @@ namespace com.solletra.project.module.service
             // First part
 
             id = Convert.ToInt32(id).ToString();
-            DataTable testTable = ExecuteDataTable("select *,CONVERT(varchar(12),SubmitTime,111 ) as SubmitTime1 from ProjectApply where ProjectID=" + id);
+            DataTable projectTable = ExecuteDataTable("select *,CONVERT(varchar(12),SubmitTime,111 ) as SubmitTime1 from ProjectApply where ProjectID=" + id);
             DataTable ProjectApplyMajorDetails1 = ExecuteDataTable("select * from ProjectApplyMajorDetails1 where ProjectID=" + id);
             DataTable ProjectApplyMajorDetails2 = ExecuteDataTable("select *,CONVERT(varchar(12),ProStart,111 ) as ProStart1,CONVERT(varchar(12),ProEnd,111 ) as ProEnd1,CONVERT(varchar(12),ProBirth,111 ) as ProBirthNew from ProjectApplyMajorDetails2 where ProjectID=" + id);
             DataTable ProjectApplyMajorDetails3 = ExecuteDataTable("select * from ProjectApplyMajorDetails3 where ProjectID=" + id);
@@ -86,12 +86,12 @@ namespace com.solletra.project.module.service
                 bar.Generate(200, 30, "EAN-13", true, tiao, HttpContext.Current.Server.MapPath("~/UpLoad/BarCode/") + tiao + ".jpg");
                 #endregion
                 string barpath = HttpContext.Current.Server.MapPath("~/UpLoad/BarCode/").ToString();
-                DataTable test = ExecuteDataTable("SELECT  '" + barpath.Replace("'", "''") + "'+CopyNum+'.jpg' as CopyNum FROM ProjectApply where projectid=" + id);
-                doc1.MailMerge.Execute(test);
+                DataTable copyNumTable = ExecuteDataTable("SELECT  '" + barpath.Replace("'", "''") + "'+CopyNum+'.jpg' as CopyNum FROM ProjectApply where projectid=" + id);
+                doc1.MailMerge.Execute(copyNumTable);
                 #endregion
 
             }
-            doc1.MailMerge.Execute(testTable);
+            doc1.MailMerge.Execute(projectTable);
 
             doc1.MailMerge.Execute(ProjectApplyMajorDetails1);
             doc1.MailMerge.Execute(ProjectApplyMajorDetails2);
@@ -127,7 +127,7 @@ namespace com.solletra.project.module.service
             doc2.MailMerge.ExecuteWithRegions(ProjectApplyMajorDetails11);
             doc2.MailMerge.ExecuteWithRegions(ProjectApplyMajorDetails12);
             Document doc3 = new Document(HttpContext.Current.Server.MapPath("~/Apply/Template" + strPathFlag2));
-            // Second part
+            // Third part
             DataTable ProjectApplyMajorDetails7 = ExecuteDataTable("select ProImport as HTMLProImport,ProTrend as HTMLProTrend,Propect as HTMLPropect,ProAim as HTMLProAim,ProCentent as HTMLProCentent,ProSolution as HTMLProSolution,ProFeature as HTMLProFeature,Process as HTMLProcess,ProForm,ProIndex as HTMLProIndex,ProJJ as HTMLProJJ,ProScope as HTMLProScope,ProKH as HTMLProKH,* from ProjectApplyMajorDetails7 where ProjectID=" + id);
             doc3.MailMerge.MergeField += new MergeFieldEventHandler(HandleMergeHtml);
             // Execute mail merge.

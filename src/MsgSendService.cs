@@ -6,7 +6,7 @@ namespace com.solletra.project.module.service
 {
     public class MsgSendService
     {
-        string[] retunvalues = { "发送成功", "连接数据库出错", "数据库关闭失败", "数据库插入错误", "数据库删除错误", "数据库查询错误", "参数错误", "API标识非法", "消息内容太长", "没有初始化或初始化失败", "API接口处于暂停（失效）状态", "短信网关未连接" };
+        string[] returnvalues = { "发送成功", "连接数据库出错", "数据库关闭失败", "数据库插入错误", "数据库删除错误", "数据库查询错误", "参数错误", "API标识非法", "消息内容太长", "没有初始化或初始化失败", "API接口处于暂停（失效）状态", "短信网关未连接" };
         string[] initvalues = { "初始化成功", "连接失败", "用户名或密码错误", "密码错误", "接口编码不存在" };
         private APIClient apiclient = new APIClient();
         ApiConfigInfo apiconfig = new ApiConfigInfo();
@@ -115,13 +115,13 @@ namespace com.solletra.project.module.service
                 i = Math.Abs(i);
                 if (msgID != 0)
                 {
-                    UpdateMsgTable(retunvalues[i], msgID);
+                    UpdateMsgTable(returnvalues[i], msgID);
                 }
                 else
                 {
-                    InsertMsgTable(mobileStr, content, msgtouser, msgfromuserID, retunvalues[i]);
+                    InsertMsgTable(mobileStr, content, msgtouser, msgfromuserID, returnvalues[i]);
                 }
-                state = retunvalues[i];
+                state = returnvalues[i];
             }
             return state;
         }
@@ -164,7 +164,7 @@ namespace com.solletra.project.module.service
                 throw new Exception("pdu短信暂不支持");
             }
             j = Math.Abs(j);
-            if (j != 0) throw new Exception(retunvalues[j]);
+            if (j != 0) throw new Exception(returnvalues[j]);
             return true;
         }
 

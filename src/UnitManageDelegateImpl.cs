@@ -165,16 +165,15 @@ namespace com.solletra.project.module.service
             userinfo.UserID = userid;
             // Asks for page 1 with a page size of 1, so only the first link for the user is used
             // if there are several.
-            List<UnitUserInfo> unitinfoList = UserManageDelegateFactory.GetInstance().Search(userinfo, 1, 1,null,false,null);
+            List<UnitUserInfo> unitUserList = UserManageDelegateFactory.GetInstance().Search(userinfo, 1, 1,null,false,null);
 
             // Returns -1 when the user is linked to no organisation.
-            if (unitinfoList.ToArray().Length > 0)
+            if (unitUserList.ToArray().Length > 0)
             {
-                UnitUserInfo uinfo = unitinfoList[0];
+                UnitUserInfo uinfo = unitUserList[0];
                 // Convert.ToInt32 turns a null UnitInfoID into 0, so a link row without an
                 // organisation yields 0 rather than -1.
-                int unitinfoid = Convert.ToInt32(uinfo.UnitInfoID);
-                return unitinfoid; 
+                return Convert.ToInt32(uinfo.UnitInfoID); 
             }
             return -1;
         }
@@ -187,11 +186,11 @@ namespace com.solletra.project.module.service
         {
             UnitUserInfo userinfo = new UnitUserInfo();
             userinfo.UserID = userid;
-            List<UnitUserInfo> unitinfoList = UserManageDelegateFactory.GetInstance().Search(userinfo, 1, 1, null, false, null);
+            List<UnitUserInfo> unitUserList = UserManageDelegateFactory.GetInstance().Search(userinfo, 1, 1, null, false, null);
 
-            if (unitinfoList.ToArray().Length > 0)
+            if (unitUserList.ToArray().Length > 0)
             {
-                UnitUserInfo uinfo = unitinfoList[0];
+                UnitUserInfo uinfo = unitUserList[0];
                 int unitinfoid = Convert.ToInt32(uinfo.UnitInfoID);
                 return GetUnitInfoByID(unitinfoid);
             }
@@ -212,22 +211,22 @@ namespace com.solletra.project.module.service
             UnitInfoInfo unit = UnitManageDelegateFactory.GetInstance().GetUnitInfoByUserId(userid);
             // Page size 0 is passed here, unlike the size of 1 used in the other lookups; what 0
             // means is decided by the search layer.
-            List<ProjectUserInfo> unitinfoList = UserManageDelegateFactory.GetInstance().Search(userinfo, 1, 0, null, false, null);
+            List<ProjectUserInfo> projectUserList = UserManageDelegateFactory.GetInstance().Search(userinfo, 1, 0, null, false, null);
 
             // No project-user link throws instead of returning null, so callers must be ready for
             // an exception.
-            if (unitinfoList.Count > 0)
+            if (projectUserList.Count > 0)
             {
                 
                     UnitInfoInfo org = new UnitInfoInfo();
-                    org.UnitInfoID = unitinfoList[0].UnitInfoID;
+                    org.UnitInfoID = projectUserList[0].UnitInfoID;
 
                     // Filters organisations by the linked ID and returns only the first match, or
                     // null when none is found.
-                    List<UnitInfoInfo> unitinfo = UnitManageDelegateFactory.GetInstance().Search(org, 1, 0, null, false, null);
-                    if (unitinfo.ToArray().Length > 0)
+                    List<UnitInfoInfo> unitList = UnitManageDelegateFactory.GetInstance().Search(org, 1, 0, null, false, null);
+                    if (unitList.ToArray().Length > 0)
                     {
-                        return unitinfo[0];
+                        return unitList[0];
                     }
                     else
                     {

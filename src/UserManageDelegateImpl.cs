@@ -56,11 +56,11 @@ namespace com.solletra.project.module.service
        }
        public BureauUserInfo GetBureauUserInfoByUserID(int userID)
        {
-           BureauUserInfo _aui = new BureauUserInfo();
+           BureauUserInfo _bui = new BureauUserInfo();
 
-           _aui.UserID = userID;
+           _bui.UserID = userID;
            // Same first-row lookup as above, but for bureau users.
-           List<BureauUserInfo> _list = UserManageDelegateFactory.GetInstance().Search(_aui, 1, 1, null, false, null);
+           List<BureauUserInfo> _list = UserManageDelegateFactory.GetInstance().Search(_bui, 1, 1, null, false, null);
            if (_list.ToArray().Length != 0)
                return _list.ToArray()[0];
            else
@@ -68,11 +68,11 @@ namespace com.solletra.project.module.service
        }
        public ProjectUserInfo GetProjectUserInfoByUserID(int userID)
        {
-           ProjectUserInfo _aui = new ProjectUserInfo();
+           ProjectUserInfo _pui = new ProjectUserInfo();
 
-           _aui.UserID = userID;
+           _pui.UserID = userID;
            // Same first-row lookup as above, but for project users.
-           List<ProjectUserInfo> _list = UserManageDelegateFactory.GetInstance().Search(_aui, 1, 1, null, false, null);
+           List<ProjectUserInfo> _list = UserManageDelegateFactory.GetInstance().Search(_pui, 1, 1, null, false, null);
            if (_list.ToArray().Length != 0)
                return _list.ToArray()[0];
            else
@@ -216,9 +216,9 @@ namespace com.solletra.project.module.service
         /// </summary>
         public bool IsUserNameExit(string userName)
         {
-            UsersInfo pui = new UsersInfo();
-            pui.UserName = userName;
-            return (GetCount(pui, null) == 0) ? false : true;
+            UsersInfo _uis = new UsersInfo();
+            _uis.UserName = userName;
+            return (GetCount(_uis, null) == 0) ? false : true;
         }
 
         #endregion
@@ -261,13 +261,13 @@ namespace com.solletra.project.module.service
             {
                 // Convert.ToInt32 sits outside the try. A UserID that can't be converted throws
                 // here instead of returning null.
-                int i = Convert.ToInt32(_list.ToArray()[0].UserID);
+                int userID = Convert.ToInt32(_list.ToArray()[0].UserID);
                 UsersInfo user=null;
                 // An exception from GetUsersByID is swallowed, so the method returns null. Null
                 // therefore means either no link or a failed load.
                 try
                 {
-                    user = GetUsersByID(i);
+                    user = GetUsersByID(userID);
                 }
                 catch
                 { }
@@ -418,14 +418,14 @@ namespace com.solletra.project.module.service
         /// </summary>
         public int GetUnitUserIDByUnitInfoID(int unitInfoID)
         {
-            UnitUserInfo _uis = new UnitUserInfo();
-            _uis.UnitInfoID = unitInfoID;
+            UnitUserInfo _uui = new UnitUserInfo();
+            _uui.UnitInfoID = unitInfoID;
             // The count runs first, so indexing [0] below only happens once a row has been found.
             // A row removed between the two calls would make [0] throw.
-            if (GetCount(_uis, null) != 0)
+            if (GetCount(_uui, null) != 0)
             {
                 // .Value throws if UnitUserID is null on the row found.
-                return Search(_uis, 1, 1, null, false, null).ToArray()[0].UnitUserID.Value;
+                return Search(_uui, 1, 1, null, false, null).ToArray()[0].UnitUserID.Value;
             }
             return 0;
         }
